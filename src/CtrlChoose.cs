@@ -19,10 +19,10 @@ public class CtrlChoose : MonoBehaviour
 	{
 		// Defaults to the first highlight when nothing was saved.
 		nowChoose = PlayerPrefs.GetInt("CtrlType", 0);
-		Freash();
+		Refresh();
 	}
 
-	private void Freash()
+	private void Refresh()
 	{
 		for (int i = 0; i < yess.Length; i++)
 		{
@@ -53,6 +53,6 @@ public class CtrlChoose : MonoBehaviour
 		PlayerPrefs.SetInt("CtrlType", nowChoose);
 		// Ids 0 to 2 follow the enum order.
 		nowType = (CtrlType)id;
-		Freash();
+		Refresh();
 	}
 }
